@@ -7,10 +7,6 @@ namespace AlviVia.WebServi {
     using System.Xml.Serialization;
     
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1586.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="AC_ServiceSoap", Namespace="http://tempuri.org/")]
     public partial class AC_Service : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public event GuardaaPSECompletedEventHandler GuardaaPSECompleted;
