@@ -971,7 +971,7 @@ namespace TelreZa
             objTicket.Tipo1 = "VISA";
             objTicket.Tipo2 = "CR\xc9\x44ITO";
             objTicket.Banco = "BANORTE";
-            objTicket.Banco = "072521";
+            objTicket.Autorizacion = "072521";
             objTicket.Referencia = "437615390672";
             objTicket.Importe = "100.00";
             DateTime fechaTransaccion = DateTime.Now;
