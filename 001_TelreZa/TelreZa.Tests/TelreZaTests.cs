@@ -178,6 +178,7 @@ namespace TelreZa.Tests
             Assert.Equal("Transacción aprobada", pinpad.mensaje);
             Assert.Equal(2, Cuenta(impreso, Corte));
             Assert.Equal(2, Cuenta(impreso, "              Cancelacion\n"));
+            Assert.Equal(2, Cuenta(impreso, Encabezado));
             Assert.Equal(2, Cuenta(impreso, "Referencia original : " + referencia + "\n"));
             Assert.Contains("Codigo Autorizacion: " + pinpad.CODIGO_AUT + "\n", impreso);
             Assert.Contains("xxxxxxxxxxxx1701", impreso);

@@ -694,7 +694,7 @@ namespace TelreZa
                 msj = bdd.stringValor("SELECT DES_CID FROM tblciudad WHERE COD_CID = '" + EscapaTexto(row["COD_CD"].ToString()) + "'");
                 msj = msj+ ", " + bdd.stringValor("SELECT NOM_EST FROM tblestado WHERE COD_EST = '" + EscapaTexto(row["COD_EDO"].ToString()) + "'");
                 msj = msj + ", " + bdd.stringValor("SELECT DES_PAIS FROM tblpais WHERE COD_PAIS = '" + EscapaTexto(row["COD_PAIS"].ToString()) + "'");
-                msj = msj + "CP " + row["CP_EMP"].ToString() + ".";
+                msj = msj + " CP " + row["CP_EMP"].ToString() + ".";
                 TextoCentro(msj);
                 msj = "Tel:" + row["TEL1_EMP"].ToString();
                 TextoCentro(msj); 
