@@ -57,12 +57,12 @@ namespace TelreZa.Tests
             File.Delete(bitacora);
         }
 
-        void Tarjeta(string nip = "1", string saldo = "5000.00", string declinaChip = "0")
+        void Tarjeta(string nip = "1", string saldo = "5000.00", string declinaChip = "0", string tags = "500B56495341204352454449545A0841523130123417015F24032701319F270100950500000080009F120C56495341204352454449544F")
         {
             File.WriteAllLines(tarjeta, new[] {
                 "NUMERO_TARJETA=4152313012341701", "FECHA_EXP=2701", "MARCA_TARJETA=VISA", "TIPO_TARJETA=CREDITO", "BANCO_EMISOR=BANORTE",
                 "TARJETAHABIENTE=MARIO GOMEZ RUIZ", "CAPTURA_NIP=" + nip, "AID=A0000000031010", "APN=VISA CREDITO", "AL=VISA", "TVR=0000008000", "TSI=E800",
-                "ARQC=A1B2C3D4E5F60102", "TAGS_EMV=500B56495341204352454449545A0841523130123417015F24032701319F270100950500000080009F120C56495341204352454449544F",
+                "ARQC=A1B2C3D4E5F60102", "TAGS_EMV=" + tags,
                 "SALDO=" + saldo, "DECLINA_CHIP=" + declinaChip });
         }
 
@@ -153,17 +153,24 @@ namespace TelreZa.Tests
         [Fact]
         public void Venta_DeclinadaOffline_ImprimeUnTicketConLasEtiquetasEMV()
         {
+            funciones pinpad = Ejecuta("venta", "150.00", "1002");
+            File.WriteAllText(impresora, "");
             Tarjeta(declinaChip: "1");
 
-            funciones pinpad = Ejecuta("venta", "150.00", "1002");
+            Program.Ejecuta(pinpad, impresora, new[] { "venta", "150.00", "1002" });
 
             string impreso = Impreso();
             Assert.Equal("Declinada Offline", pinpad.mensaje);
+            Assert.False(pinpad.bandera);
             Assert.Equal(1, Cuenta(impreso, Corte));
             Assert.Contains(Encabezado, impreso);
             Assert.Contains("           DECLINADA OFFLINE\n", impreso);
             Assert.Contains("\n50  VISA CREDIT\n9F27  00\n95  0000008000\n9F12  VISA CREDITO\n", impreso);
             Assert.DoesNotContain("4152313012341701", impreso);
+
+            Tarjeta(declinaChip: "1", tags: "");
+            Assert.True(Program.Ejecuta(pinpad, impresora, new[] { "venta", "150.00", "1003" }), pinpad.mensaje);
+            Assert.Equal(2, Cuenta(Impreso(), Corte));
         }
 
         [Fact]
@@ -186,6 +193,14 @@ namespace TelreZa.Tests
             funciones desconocida = Ejecuta("cancelacion", "999999999999", "1701", "150.00");
             Assert.StartsWith("Transacción declinada: ", desconocida.mensaje);
             Assert.Equal(impreso, Impreso());
+
+            funciones caja = Ejecuta("venta", "150.00", "1003");
+            Program.Ejecuta(caja, impresora, new[] { "cancelacion", referencia, "1701", "150.00" });
+            Assert.False(caja.bandera);
+            caja.CargaLlaves();
+            caja.folioPS = caja.REFERENCIA;
+            caja.Cancelar(impresora);
+            Assert.True(caja.respuesta && caja.bandera, caja.mensaje);
         }
 
         [Fact]
@@ -206,6 +221,11 @@ namespace TelreZa.Tests
             Assert.Contains("Referencia: " + venta.REFERENCIA + "\n", impreso);
 
             Assert.Equal("Transacción Rechazada: No existe la referencia", Ejecuta("verificacion", "999999999999").mensaje);
+
+            venta.CargaLlaves();
+            venta.folioPS = venta.REFERENCIA;
+            venta.Verificacion(impresora);
+            Assert.True(venta.respuesta, venta.mensaje);
         }
 
         [Fact]

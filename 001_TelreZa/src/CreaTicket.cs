@@ -574,7 +574,7 @@ namespace TelreZa
             int bytesTAG;
             string tvalue;
 
-            do
+            while (TAGS_EMV.Length >= 4)
             {
                 next_tag = TAGS_EMV.Substring(0, 4);
                 stagestag = 0;
@@ -615,7 +615,7 @@ namespace TelreZa
                         stagestag = 4;
                         break;
                     default:
-                        stagestag = 2;
+                        stagestag = next_tag.StartsWith("9F") || next_tag.StartsWith("5F") ? 4 : 2;
                         break;
                 }
                 
@@ -638,7 +638,7 @@ namespace TelreZa
                 }
 
                 TAGS_EMV = TAGS_EMV.Substring((stagestag + 2 + (bytesTAG * 2)));
-            } while (TAGS_EMV.Length > 0);
+            }
 
             msj = "";
             TextoCentro(msj);
@@ -747,7 +747,7 @@ namespace TelreZa
                 TextoIzquierda(msj);
             }
 
-            if (datos.Referencia.Length > 0) {
+            if (datos.ReferenciaOriginal.Length > 0) {
                 msj = "Referencia original : " + datos.ReferenciaOriginal;
                 TextoIzquierda(msj);
 

@@ -21,8 +21,8 @@ namespace TelreZa
         /// </summary>
         public bool respuesta;
         /// <summary>
-        /// True only after an approved ("A") sale, cancellation or verification. Sale and
-        /// verification reset it to false before checking the result code.
+        /// True only after an approved ("A") sale, cancellation or verification. Each of them
+        /// resets it to false first, also on an offline decline.
         /// </summary>
         public bool bandera;
         
@@ -305,6 +305,7 @@ namespace TelreZa
                 if (interrupcionChip == "1")
                 {
                     mensaje = "Declinada Offline";
+                    bandera = false;
                     switch (tipo)
                     {
                         case "EN":
@@ -322,6 +323,7 @@ namespace TelreZa
                             //Tomamos los datos del TagsEmv
                             TEXTO = FormatoString(TEXTO);
                             TAGS_EMV = (string)responseHashTable["TAGS_EMV"];
+                            AID = (string)responseHashTable["AID"];
                             AL = (string)responseHashTable["AL"];
                             APN = (string)responseHashTable["APN"];
                             TVR = (string)responseHashTable["TVR"];
@@ -340,8 +342,6 @@ namespace TelreZa
                     objTicket.TerminalID = terminal == null ? "" : terminal;
                     objTicket.NumControl = NUMERO_CONTROL == null ? "" : NUMERO_CONTROL;
                     objTicket.Referencia = REFERENCIA == null ? "" : REFERENCIA;
-                    // AID is not read in this branch, so it holds whatever an earlier approved
-                    // sale left in it.
                     objTicket.AID = AID == null ? "" : AID; ;
                     objTicket.TVR = TVR == null ? "" : TVR;
                     objTicket.TSI = TSI == null ? "" : TSI;
@@ -580,6 +580,7 @@ namespace TelreZa
                 }
                 mensajePAYW = FormatoString(mensajePAYW);
 
+                bandera = false;
                 //Código de respuesta, muestra la información de la transaccion dentro del if
                 switch (resultado)
                 {
@@ -664,7 +665,7 @@ namespace TelreZa
                     default:
                         break;
                 }
-
+                respuesta = true;
             }
             catch (Exception e)
             {
@@ -738,6 +739,7 @@ namespace TelreZa
                 if (interrupcionChip == "1")
                 {
                     mensaje = "Declinada Offline";
+                    bandera = false;
                     switch (tipo)
                     {
                         case "EN":
@@ -755,6 +757,7 @@ namespace TelreZa
                             //Tomamos los datos del TagsEmv
                             TEXTO = FormatoString(TEXTO);
                             TAGS_EMV = (string)responseHashTable["TAGS_EMV"];
+                            AID = (string)responseHashTable["AID"];
                             AL = (string)responseHashTable["AL"];
                             APN = (string)responseHashTable["APN"];
                             TVR = (string)responseHashTable["TVR"];
@@ -929,7 +932,7 @@ namespace TelreZa
                             break;
                     }
                 }
-
+                respuesta = true;
             }
             catch (Exception e)
             {
@@ -1016,6 +1019,7 @@ namespace TelreZa
             catch (Exception e)
             {
                 mensaje = "Falla: " + e.Message;
+                respuesta = false;
             }
         }
 
