@@ -49,138 +49,138 @@ namespace AlviVia.WebServi {
         /// needs a fresh field, because sharing one would merge two events' subscriber lists.
         /// </summary>
         public event GuardaPoliticasCompletedEventHandler GuardaPoliticasCompleted {
-            add { CombineHandler(ref bl, value); }
-            remove { RemoveHandler(ref bl, value); }
+            add { CombineHandler(ref GuardaPoliticasCompletedEvent, value); }
+            remove { RemoveHandler(ref GuardaPoliticasCompletedEvent, value); }
         }
         
         public event DespliegaPoliticasCompletedEventHandler DespliegaPoliticasCompleted {
-            add { CombineHandler(ref bm, value); }
-            remove { RemoveHandler(ref bm, value); }
+            add { CombineHandler(ref DespliegaPoliticasCompletedEvent, value); }
+            remove { RemoveHandler(ref DespliegaPoliticasCompletedEvent, value); }
         }
         
         public event GuardaPaqueteCompletedEventHandler GuardaPaqueteCompleted {
-            add { CombineHandler(ref bn, value); }
-            remove { RemoveHandler(ref bn, value); }
+            add { CombineHandler(ref GuardaPaqueteCompletedEvent, value); }
+            remove { RemoveHandler(ref GuardaPaqueteCompletedEvent, value); }
         }
         
         public event ModificaPaqueteCompletedEventHandler ModificaPaqueteCompleted {
-            add { CombineHandler(ref bo, value); }
-            remove { RemoveHandler(ref bo, value); }
+            add { CombineHandler(ref ModificaPaqueteCompletedEvent, value); }
+            remove { RemoveHandler(ref ModificaPaqueteCompletedEvent, value); }
         }
         
         public event DespliegaPaqueteCompletedEventHandler DespliegaPaqueteCompleted {
-            add { CombineHandler(ref bp, value); }
-            remove { RemoveHandler(ref bp, value); }
+            add { CombineHandler(ref DespliegaPaqueteCompletedEvent, value); }
+            remove { RemoveHandler(ref DespliegaPaqueteCompletedEvent, value); }
         }
         
         public event EliminaPaqueteCompletedEventHandler EliminaPaqueteCompleted {
-            add { CombineHandler(ref bq, value); }
-            remove { RemoveHandler(ref bq, value); }
+            add { CombineHandler(ref EliminaPaqueteCompletedEvent, value); }
+            remove { RemoveHandler(ref EliminaPaqueteCompletedEvent, value); }
         }
         
         public event DespliegaComponenteCompletedEventHandler DespliegaComponenteCompleted {
-            add { CombineHandler(ref br, value); }
-            remove { RemoveHandler(ref br, value); }
+            add { CombineHandler(ref DespliegaComponenteCompletedEvent, value); }
+            remove { RemoveHandler(ref DespliegaComponenteCompletedEvent, value); }
         }
         
         public event DespliegaComponenteUnidadCompletedEventHandler DespliegaComponenteUnidadCompleted {
-            add { CombineHandler(ref bs, value); }
-            remove { RemoveHandler(ref bs, value); }
+            add { CombineHandler(ref DespliegaComponenteUnidadCompletedEvent, value); }
+            remove { RemoveHandler(ref DespliegaComponenteUnidadCompletedEvent, value); }
         }
         
         public event GuardaOfertasCompletedEventHandler GuardaOfertasCompleted {
-            add { CombineHandler(ref bt, value); }
-            remove { RemoveHandler(ref bt, value); }
+            add { CombineHandler(ref GuardaOfertasCompletedEvent, value); }
+            remove { RemoveHandler(ref GuardaOfertasCompletedEvent, value); }
         }
         
         public event EliminaOfertaCompletedEventHandler EliminaOfertaCompleted {
-            add { CombineHandler(ref bu, value); }
-            remove { RemoveHandler(ref bu, value); }
+            add { CombineHandler(ref EliminaOfertaCompletedEvent, value); }
+            remove { RemoveHandler(ref EliminaOfertaCompletedEvent, value); }
         }
         
         public event DespliegaOfertasCompletedEventHandler DespliegaOfertasCompleted {
-            add { CombineHandler(ref bv, value); }
-            remove { RemoveHandler(ref bv, value); }
+            add { CombineHandler(ref DespliegaOfertasCompletedEvent, value); }
+            remove { RemoveHandler(ref DespliegaOfertasCompletedEvent, value); }
         }
         
         public event DespliegaOfertasActCompletedEventHandler DespliegaOfertasActCompleted {
-            add { CombineHandler(ref bw, value); }
-            remove { RemoveHandler(ref bw, value); }
+            add { CombineHandler(ref DespliegaOfertasActCompletedEvent, value); }
+            remove { RemoveHandler(ref DespliegaOfertasActCompletedEvent, value); }
         }
         
         public event DespliegaOfertasFiltroCompletedEventHandler DespliegaOfertasFiltroCompleted {
-            add { CombineHandler(ref bx, value); }
-            remove { RemoveHandler(ref bx, value); }
+            add { CombineHandler(ref DespliegaOfertasFiltroCompletedEvent, value); }
+            remove { RemoveHandler(ref DespliegaOfertasFiltroCompletedEvent, value); }
         }
         
         public event DespliegaOfertaPorClientesCompletedEventHandler DespliegaOfertaPorClientesCompleted {
-            add { CombineHandler(ref bz, value); }
-            remove { RemoveHandler(ref bz, value); }
+            add { CombineHandler(ref DespliegaOfertaPorClientesCompletedEvent, value); }
+            remove { RemoveHandler(ref DespliegaOfertaPorClientesCompletedEvent, value); }
         }
         
         public event DespliegaClientesPorAgrupacionCompletedEventHandler DespliegaClientesPorAgrupacionCompleted {
-            add { CombineHandler(ref ca, value); }
-            remove { RemoveHandler(ref ca, value); }
+            add { CombineHandler(ref DespliegaClientesPorAgrupacionCompletedEvent, value); }
+            remove { RemoveHandler(ref DespliegaClientesPorAgrupacionCompletedEvent, value); }
         }
         
         public event EliminaAgrupacionClienteOfertaCompletedEventHandler EliminaAgrupacionClienteOfertaCompleted {
-            add { CombineHandler(ref cb, value); }
-            remove { RemoveHandler(ref cb, value); }
+            add { CombineHandler(ref EliminaAgrupacionClienteOfertaCompletedEvent, value); }
+            remove { RemoveHandler(ref EliminaAgrupacionClienteOfertaCompletedEvent, value); }
         }
         
         public event GuardaAgrupacionClienteOfertasCompletedEventHandler GuardaAgrupacionClienteOfertasCompleted {
-            add { CombineHandler(ref cc, value); }
-            remove { RemoveHandler(ref cc, value); }
+            add { CombineHandler(ref GuardaAgrupacionClienteOfertasCompletedEvent, value); }
+            remove { RemoveHandler(ref GuardaAgrupacionClienteOfertasCompletedEvent, value); }
         }
         
         public event DespleigaOfertaConFiltroCompletedEventHandler DespleigaOfertaConFiltroCompleted {
-            add { CombineHandler(ref cd, value); }
-            remove { RemoveHandler(ref cd, value); }
+            add { CombineHandler(ref DespleigaOfertaConFiltroCompletedEvent, value); }
+            remove { RemoveHandler(ref DespleigaOfertaConFiltroCompletedEvent, value); }
         }
         
         public event EliminaPreciosCompletedEventHandler EliminaPreciosCompleted {
-            add { CombineHandler(ref ce, value); }
-            remove { RemoveHandler(ref ce, value); }
+            add { CombineHandler(ref EliminaPreciosCompletedEvent, value); }
+            remove { RemoveHandler(ref EliminaPreciosCompletedEvent, value); }
         }
         
         public event DespliegaPreciosCompletedEventHandler DespliegaPreciosCompleted {
-            add { CombineHandler(ref cf, value); }
-            remove { RemoveHandler(ref cf, value); }
+            add { CombineHandler(ref DespliegaPreciosCompletedEvent, value); }
+            remove { RemoveHandler(ref DespliegaPreciosCompletedEvent, value); }
         }
         
         public event GuardaPreciosCompletedEventHandler GuardaPreciosCompleted {
-            add { CombineHandler(ref cg, value); }
-            remove { RemoveHandler(ref cg, value); }
+            add { CombineHandler(ref GuardaPreciosCompletedEvent, value); }
+            remove { RemoveHandler(ref GuardaPreciosCompletedEvent, value); }
         }
         
         public event DespliegaUnidadesPorArticuloCompletedEventHandler DespliegaUnidadesPorArticuloCompleted {
-            add { CombineHandler(ref ch, value); }
-            remove { RemoveHandler(ref ch, value); }
+            add { CombineHandler(ref DespliegaUnidadesPorArticuloCompletedEvent, value); }
+            remove { RemoveHandler(ref DespliegaUnidadesPorArticuloCompletedEvent, value); }
         }
         
         public event GuardaBitacoraCompletedEventHandler GuardaBitacoraCompleted {
-            add { CombineHandler(ref ci, value); }
-            remove { RemoveHandler(ref ci, value); }
+            add { CombineHandler(ref GuardaBitacoraCompletedEvent, value); }
+            remove { RemoveHandler(ref GuardaBitacoraCompletedEvent, value); }
         }
         
         public event BajaArchivoConciliacionCompletedEventHandler BajaArchivoConciliacionCompleted {
-            add { CombineHandler(ref cj, value); }
-            remove { RemoveHandler(ref cj, value); }
+            add { CombineHandler(ref BajaArchivoConciliacionCompletedEvent, value); }
+            remove { RemoveHandler(ref BajaArchivoConciliacionCompletedEvent, value); }
         }
         
         public event DownloadFileCompletedEventHandler DownloadFileCompleted {
-            add { CombineHandler(ref ck, value); }
-            remove { RemoveHandler(ref ck, value); }
+            add { CombineHandler(ref DownloadFileCompletedEvent, value); }
+            remove { RemoveHandler(ref DownloadFileCompletedEvent, value); }
         }
         
         public event UploadFileCompletedEventHandler UploadFileCompleted {
-            add { CombineHandler(ref cl, value); }
-            remove { RemoveHandler(ref cl, value); }
+            add { CombineHandler(ref UploadFileCompletedEvent, value); }
+            remove { RemoveHandler(ref UploadFileCompletedEvent, value); }
         }
 
         public event UploadFileAndroiCompletedEventHandler UploadFileAndroiCompleted {
-            add { CombineHandler(ref cm, value); }
-            remove { RemoveHandler(ref cm, value); }
+            add { CombineHandler(ref UploadFileAndroiCompletedEvent, value); }
+            remove { RemoveHandler(ref UploadFileAndroiCompletedEvent, value); }
         }
     }
 }

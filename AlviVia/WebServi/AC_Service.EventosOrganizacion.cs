@@ -8,7 +8,7 @@ namespace AlviVia.WebServi {
     public partial class AC_Service : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
-        /// Adds and removes handlers without a lock. Each accessor retries a compare-and-swap on dn
+        /// Adds and removes handlers without a lock. Each accessor retries a compare-and-swap on DespliegaUenCompletedEvent
         /// until no other thread has changed the field between the read and the write, so
         /// concurrent subscribers never lose each other's handlers.
         /// </summary>
@@ -16,783 +16,783 @@ namespace AlviVia.WebServi {
             add {
                 // Take one snapshot of the field. Each later pass of the loop starts from whatever
                 // value CompareExchange returned, so the field is not read again directly.
-                DespliegaUenCompletedEventHandler e = dn;
-                DespliegaUenCompletedEventHandler al;
+                DespliegaUenCompletedEventHandler actual = DespliegaUenCompletedEvent;
+                DespliegaUenCompletedEventHandler anterior;
                 do {
                     // Build the new list from this snapshot only. Delegates are immutable, so the
                     // snapshot stays valid even if another thread replaces the field in the
                     // meantime.
-                    al = e;
+                    anterior = actual;
                     // If value is null, Combine returns the snapshot unchanged. If value is
                     // already subscribed, it is added again and will run once more per completion.
-                    DespliegaUenCompletedEventHandler @as = (DespliegaUenCompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    // The write happens only if dn still holds the snapshot. The call always
+                    DespliegaUenCompletedEventHandler combinado = (DespliegaUenCompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    // The write happens only if DespliegaUenCompletedEvent still holds the snapshot. The call always
                     // returns the value the field had before the attempt, and that value becomes
                     // the snapshot for the retry.
-                    e = global::System.Threading.Interlocked.CompareExchange<DespliegaUenCompletedEventHandler>(ref dn, @as, al);
+                    actual = global::System.Threading.Interlocked.CompareExchange<DespliegaUenCompletedEventHandler>(ref DespliegaUenCompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
             // Mirrors add, but uses the same retry loop to drop a handler.
             remove {
                 // As in add, the loop keeps working from the value CompareExchange hands back
                 // instead of reading the field again.
-                DespliegaUenCompletedEventHandler e = dn;
-                DespliegaUenCompletedEventHandler al;
+                DespliegaUenCompletedEventHandler actual = DespliegaUenCompletedEvent;
+                DespliegaUenCompletedEventHandler anterior;
                 do {
-                    al = e;
+                    anterior = actual;
                     // Remove takes out the last matching occurrence only, so a handler added twice
                     // stays subscribed once. When the handler is absent, the snapshot comes back
                     // as is and the swap writes the same reference. Removing the only handler
                     // leaves null.
-                    DespliegaUenCompletedEventHandler @as = (DespliegaUenCompletedEventHandler)global::System.Delegate.Remove(al, value);
+                    DespliegaUenCompletedEventHandler restante = (DespliegaUenCompletedEventHandler)global::System.Delegate.Remove(anterior, value);
                     // The cast to object in the loop test forces a reference comparison. Delegate
                     // equality compares invocation lists, so two different delegates with equal
                     // lists could end the loop even though the swap did not happen.
-                    e = global::System.Threading.Interlocked.CompareExchange<DespliegaUenCompletedEventHandler>(ref dn, @as, al);
+                    actual = global::System.Threading.Interlocked.CompareExchange<DespliegaUenCompletedEventHandler>(ref DespliegaUenCompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
         
         /// <summary>
-        /// Uses the same lock-free combine and swap loop as DespliegaUenCompleted, against dp.
+        /// Uses the same lock-free combine and swap loop as DespliegaUenCompleted, against BorraUenCompletedEvent.
         /// </summary>
         public event BorraUenCompletedEventHandler BorraUenCompleted {
             add {
-                BorraUenCompletedEventHandler e = dp;
-                BorraUenCompletedEventHandler al;
+                BorraUenCompletedEventHandler actual = BorraUenCompletedEvent;
+                BorraUenCompletedEventHandler anterior;
                 do {
-                    al = e;
+                    anterior = actual;
                     // A null value leaves the list unchanged, and a repeated value is stored
                     // twice.
-                    BorraUenCompletedEventHandler @as = (BorraUenCompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<BorraUenCompletedEventHandler>(ref dp, @as, al);
+                    BorraUenCompletedEventHandler combinado = (BorraUenCompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<BorraUenCompletedEventHandler>(ref BorraUenCompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
-            // Retries until the removal is swapped into dp against an unchanged snapshot.
+            // Retries until the removal is swapped into BorraUenCompletedEvent against an unchanged snapshot.
             remove {
-                BorraUenCompletedEventHandler e = dp;
-                BorraUenCompletedEventHandler al;
+                BorraUenCompletedEventHandler actual = BorraUenCompletedEvent;
+                BorraUenCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    // Removing the last subscriber stores null in dp.
-                    BorraUenCompletedEventHandler @as = (BorraUenCompletedEventHandler)global::System.Delegate.Remove(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<BorraUenCompletedEventHandler>(ref dp, @as, al);
+                    anterior = actual;
+                    // Removing the last subscriber stores null in BorraUenCompletedEvent.
+                    BorraUenCompletedEventHandler restante = (BorraUenCompletedEventHandler)global::System.Delegate.Remove(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<BorraUenCompletedEventHandler>(ref BorraUenCompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
         
         /// <summary>
-        /// Uses the same lock-free subscription loop, against dq.
+        /// Uses the same lock-free subscription loop, against GuardaUenCompletedEvent.
         /// </summary>
         public event GuardaUenCompletedEventHandler GuardaUenCompleted {
             add {
-                GuardaUenCompletedEventHandler e = dq;
-                GuardaUenCompletedEventHandler al;
+                GuardaUenCompletedEventHandler actual = GuardaUenCompletedEvent;
+                GuardaUenCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    GuardaUenCompletedEventHandler @as = (GuardaUenCompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<GuardaUenCompletedEventHandler>(ref dq, @as, al);
+                    anterior = actual;
+                    GuardaUenCompletedEventHandler combinado = (GuardaUenCompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<GuardaUenCompletedEventHandler>(ref GuardaUenCompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
-            // Removal repeats until dq still matches the snapshot it was computed from.
+            // Removal repeats until GuardaUenCompletedEvent still matches the snapshot it was computed from.
             remove {
-                GuardaUenCompletedEventHandler e = dq;
-                GuardaUenCompletedEventHandler al;
+                GuardaUenCompletedEventHandler actual = GuardaUenCompletedEvent;
+                GuardaUenCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    GuardaUenCompletedEventHandler @as = (GuardaUenCompletedEventHandler)global::System.Delegate.Remove(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<GuardaUenCompletedEventHandler>(ref dq, @as, al);
+                    anterior = actual;
+                    GuardaUenCompletedEventHandler restante = (GuardaUenCompletedEventHandler)global::System.Delegate.Remove(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<GuardaUenCompletedEventHandler>(ref GuardaUenCompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
         
         /// <summary>
-        /// Uses the same compare-and-swap pattern over dr. Handlers added from several threads all
+        /// Uses the same compare-and-swap pattern over DespliegaSedeCompletedEvent. Handlers added from several threads all
         /// survive.
         /// </summary>
         public event DespliegaSedeCompletedEventHandler DespliegaSedeCompleted {
             add {
-                DespliegaSedeCompletedEventHandler e = dr;
-                DespliegaSedeCompletedEventHandler al;
+                DespliegaSedeCompletedEventHandler actual = DespliegaSedeCompletedEvent;
+                DespliegaSedeCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    DespliegaSedeCompletedEventHandler @as = (DespliegaSedeCompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<DespliegaSedeCompletedEventHandler>(ref dr, @as, al);
+                    anterior = actual;
+                    DespliegaSedeCompletedEventHandler combinado = (DespliegaSedeCompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<DespliegaSedeCompletedEventHandler>(ref DespliegaSedeCompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
-            // An unknown handler leaves dr untouched, apart from writing back the same reference.
+            // An unknown handler leaves DespliegaSedeCompletedEvent untouched, apart from writing back the same reference.
             remove {
-                DespliegaSedeCompletedEventHandler e = dr;
-                DespliegaSedeCompletedEventHandler al;
+                DespliegaSedeCompletedEventHandler actual = DespliegaSedeCompletedEvent;
+                DespliegaSedeCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    DespliegaSedeCompletedEventHandler @as = (DespliegaSedeCompletedEventHandler)global::System.Delegate.Remove(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<DespliegaSedeCompletedEventHandler>(ref dr, @as, al);
+                    anterior = actual;
+                    DespliegaSedeCompletedEventHandler restante = (DespliegaSedeCompletedEventHandler)global::System.Delegate.Remove(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<DespliegaSedeCompletedEventHandler>(ref DespliegaSedeCompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
         
         /// <summary>
-        /// Uses the same retry loop over ds. The object casts in the loop test keep the comparison
+        /// Uses the same retry loop over BorraSedeCompletedEvent. The object casts in the loop test keep the comparison
         /// by reference.
         /// </summary>
         public event BorraSedeCompletedEventHandler BorraSedeCompleted {
             add {
-                BorraSedeCompletedEventHandler e = ds;
-                BorraSedeCompletedEventHandler al;
+                BorraSedeCompletedEventHandler actual = BorraSedeCompletedEvent;
+                BorraSedeCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    BorraSedeCompletedEventHandler @as = (BorraSedeCompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<BorraSedeCompletedEventHandler>(ref ds, @as, al);
+                    anterior = actual;
+                    BorraSedeCompletedEventHandler combinado = (BorraSedeCompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<BorraSedeCompletedEventHandler>(ref BorraSedeCompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
-            // Removes the last matching occurrence from ds and retries if another thread changed
-            // ds first.
+            // Removes the last matching occurrence from BorraSedeCompletedEvent and retries if another thread changed
+            // BorraSedeCompletedEvent first.
             remove {
-                BorraSedeCompletedEventHandler e = ds;
-                BorraSedeCompletedEventHandler al;
+                BorraSedeCompletedEventHandler actual = BorraSedeCompletedEvent;
+                BorraSedeCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    BorraSedeCompletedEventHandler @as = (BorraSedeCompletedEventHandler)global::System.Delegate.Remove(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<BorraSedeCompletedEventHandler>(ref ds, @as, al);
+                    anterior = actual;
+                    BorraSedeCompletedEventHandler restante = (BorraSedeCompletedEventHandler)global::System.Delegate.Remove(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<BorraSedeCompletedEventHandler>(ref BorraSedeCompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
         
         /// <summary>
-        /// Uses the same lock-free add and remove, against dt.
+        /// Uses the same lock-free add and remove, against GuardaSedeCompletedEvent.
         /// </summary>
         public event GuardaSedeCompletedEventHandler GuardaSedeCompleted {
             add {
-                GuardaSedeCompletedEventHandler e = dt;
-                GuardaSedeCompletedEventHandler al;
+                GuardaSedeCompletedEventHandler actual = GuardaSedeCompletedEvent;
+                GuardaSedeCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    GuardaSedeCompletedEventHandler @as = (GuardaSedeCompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<GuardaSedeCompletedEventHandler>(ref dt, @as, al);
+                    anterior = actual;
+                    GuardaSedeCompletedEventHandler combinado = (GuardaSedeCompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<GuardaSedeCompletedEventHandler>(ref GuardaSedeCompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
-            // Once its final handler is removed, dt ends as null.
+            // Once its final handler is removed, GuardaSedeCompletedEvent ends as null.
             remove {
-                GuardaSedeCompletedEventHandler e = dt;
-                GuardaSedeCompletedEventHandler al;
+                GuardaSedeCompletedEventHandler actual = GuardaSedeCompletedEvent;
+                GuardaSedeCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    GuardaSedeCompletedEventHandler @as = (GuardaSedeCompletedEventHandler)global::System.Delegate.Remove(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<GuardaSedeCompletedEventHandler>(ref dt, @as, al);
+                    anterior = actual;
+                    GuardaSedeCompletedEventHandler restante = (GuardaSedeCompletedEventHandler)global::System.Delegate.Remove(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<GuardaSedeCompletedEventHandler>(ref GuardaSedeCompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
         
         /// <summary>
-        /// Uses the same compare-and-swap subscription loop, against du.
+        /// Uses the same compare-and-swap subscription loop, against RegresaIdCompletedEvent.
         /// </summary>
         public event RegresaIdCompletedEventHandler RegresaIdCompleted {
             add {
-                RegresaIdCompletedEventHandler e = du;
-                RegresaIdCompletedEventHandler al;
+                RegresaIdCompletedEventHandler actual = RegresaIdCompletedEvent;
+                RegresaIdCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    RegresaIdCompletedEventHandler @as = (RegresaIdCompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<RegresaIdCompletedEventHandler>(ref du, @as, al);
+                    anterior = actual;
+                    RegresaIdCompletedEventHandler combinado = (RegresaIdCompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<RegresaIdCompletedEventHandler>(ref RegresaIdCompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
-            // Retries removal until the swap into du succeeds against the current snapshot.
+            // Retries removal until the swap into RegresaIdCompletedEvent succeeds against the current snapshot.
             remove {
-                RegresaIdCompletedEventHandler e = du;
-                RegresaIdCompletedEventHandler al;
+                RegresaIdCompletedEventHandler actual = RegresaIdCompletedEvent;
+                RegresaIdCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    RegresaIdCompletedEventHandler @as = (RegresaIdCompletedEventHandler)global::System.Delegate.Remove(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<RegresaIdCompletedEventHandler>(ref du, @as, al);
+                    anterior = actual;
+                    RegresaIdCompletedEventHandler restante = (RegresaIdCompletedEventHandler)global::System.Delegate.Remove(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<RegresaIdCompletedEventHandler>(ref RegresaIdCompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
         
         /// <summary>
-        /// Uses the same lock-free pattern over dv. Each retry uses the value returned by the
+        /// Uses the same lock-free pattern over DespliegaDependenciaCompletedEvent. Each retry uses the value returned by the
         /// failed swap.
         /// </summary>
         public event DespliegaDependenciaCompletedEventHandler DespliegaDependenciaCompleted {
             add {
-                DespliegaDependenciaCompletedEventHandler e = dv;
-                DespliegaDependenciaCompletedEventHandler al;
+                DespliegaDependenciaCompletedEventHandler actual = DespliegaDependenciaCompletedEvent;
+                DespliegaDependenciaCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    DespliegaDependenciaCompletedEventHandler @as = (DespliegaDependenciaCompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<DespliegaDependenciaCompletedEventHandler>(ref dv, @as, al);
+                    anterior = actual;
+                    DespliegaDependenciaCompletedEventHandler combinado = (DespliegaDependenciaCompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<DespliegaDependenciaCompletedEventHandler>(ref DespliegaDependenciaCompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
             // A handler subscribed twice must be removed twice to stop both calls.
             remove {
-                DespliegaDependenciaCompletedEventHandler e = dv;
-                DespliegaDependenciaCompletedEventHandler al;
+                DespliegaDependenciaCompletedEventHandler actual = DespliegaDependenciaCompletedEvent;
+                DespliegaDependenciaCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    DespliegaDependenciaCompletedEventHandler @as = (DespliegaDependenciaCompletedEventHandler)global::System.Delegate.Remove(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<DespliegaDependenciaCompletedEventHandler>(ref dv, @as, al);
+                    anterior = actual;
+                    DespliegaDependenciaCompletedEventHandler restante = (DespliegaDependenciaCompletedEventHandler)global::System.Delegate.Remove(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<DespliegaDependenciaCompletedEventHandler>(ref DespliegaDependenciaCompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
         
         /// <summary>
-        /// Uses the same combine-and-swap loop over dw.
+        /// Uses the same combine-and-swap loop over BuscaDependenciaCompletedEvent.
         /// </summary>
         public event BuscaDependenciaCompletedEventHandler BuscaDependenciaCompleted {
             add {
-                BuscaDependenciaCompletedEventHandler e = dw;
-                BuscaDependenciaCompletedEventHandler al;
+                BuscaDependenciaCompletedEventHandler actual = BuscaDependenciaCompletedEvent;
+                BuscaDependenciaCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    BuscaDependenciaCompletedEventHandler @as = (BuscaDependenciaCompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<BuscaDependenciaCompletedEventHandler>(ref dw, @as, al);
+                    anterior = actual;
+                    BuscaDependenciaCompletedEventHandler combinado = (BuscaDependenciaCompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<BuscaDependenciaCompletedEventHandler>(ref BuscaDependenciaCompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
-            // Removal from dw leaves other handlers in their original order.
+            // Removal from BuscaDependenciaCompletedEvent leaves other handlers in their original order.
             remove {
-                BuscaDependenciaCompletedEventHandler e = dw;
-                BuscaDependenciaCompletedEventHandler al;
+                BuscaDependenciaCompletedEventHandler actual = BuscaDependenciaCompletedEvent;
+                BuscaDependenciaCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    BuscaDependenciaCompletedEventHandler @as = (BuscaDependenciaCompletedEventHandler)global::System.Delegate.Remove(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<BuscaDependenciaCompletedEventHandler>(ref dw, @as, al);
+                    anterior = actual;
+                    BuscaDependenciaCompletedEventHandler restante = (BuscaDependenciaCompletedEventHandler)global::System.Delegate.Remove(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<BuscaDependenciaCompletedEventHandler>(ref BuscaDependenciaCompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
         
         /// <summary>
-        /// Uses the same lock-free subscription, against dx.
+        /// Uses the same lock-free subscription, against BorraDependenciaCompletedEvent.
         /// </summary>
         public event BorraDependenciaCompletedEventHandler BorraDependenciaCompleted {
             add {
-                BorraDependenciaCompletedEventHandler e = dx;
-                BorraDependenciaCompletedEventHandler al;
+                BorraDependenciaCompletedEventHandler actual = BorraDependenciaCompletedEvent;
+                BorraDependenciaCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    BorraDependenciaCompletedEventHandler @as = (BorraDependenciaCompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<BorraDependenciaCompletedEventHandler>(ref dx, @as, al);
+                    anterior = actual;
+                    BorraDependenciaCompletedEventHandler combinado = (BorraDependenciaCompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<BorraDependenciaCompletedEventHandler>(ref BorraDependenciaCompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
-            // If another thread changes dx first, the removal is computed again from the new list.
+            // If another thread changes BorraDependenciaCompletedEvent first, the removal is computed again from the new list.
             remove {
-                BorraDependenciaCompletedEventHandler e = dx;
-                BorraDependenciaCompletedEventHandler al;
+                BorraDependenciaCompletedEventHandler actual = BorraDependenciaCompletedEvent;
+                BorraDependenciaCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    BorraDependenciaCompletedEventHandler @as = (BorraDependenciaCompletedEventHandler)global::System.Delegate.Remove(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<BorraDependenciaCompletedEventHandler>(ref dx, @as, al);
+                    anterior = actual;
+                    BorraDependenciaCompletedEventHandler restante = (BorraDependenciaCompletedEventHandler)global::System.Delegate.Remove(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<BorraDependenciaCompletedEventHandler>(ref BorraDependenciaCompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
         
         /// <summary>
-        /// Uses the same retry loop over dy.
+        /// Uses the same retry loop over GuardaDependenciaCompletedEvent.
         /// </summary>
         public event GuardaDependenciaCompletedEventHandler GuardaDependenciaCompleted {
             add {
-                GuardaDependenciaCompletedEventHandler e = dy;
-                GuardaDependenciaCompletedEventHandler al;
+                GuardaDependenciaCompletedEventHandler actual = GuardaDependenciaCompletedEvent;
+                GuardaDependenciaCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    GuardaDependenciaCompletedEventHandler @as = (GuardaDependenciaCompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<GuardaDependenciaCompletedEventHandler>(ref dy, @as, al);
+                    anterior = actual;
+                    GuardaDependenciaCompletedEventHandler combinado = (GuardaDependenciaCompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<GuardaDependenciaCompletedEventHandler>(ref GuardaDependenciaCompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
-            // Removing an absent handler from dy has no effect.
+            // Removing an absent handler from GuardaDependenciaCompletedEvent has no effect.
             remove {
-                GuardaDependenciaCompletedEventHandler e = dy;
-                GuardaDependenciaCompletedEventHandler al;
+                GuardaDependenciaCompletedEventHandler actual = GuardaDependenciaCompletedEvent;
+                GuardaDependenciaCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    GuardaDependenciaCompletedEventHandler @as = (GuardaDependenciaCompletedEventHandler)global::System.Delegate.Remove(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<GuardaDependenciaCompletedEventHandler>(ref dy, @as, al);
+                    anterior = actual;
+                    GuardaDependenciaCompletedEventHandler restante = (GuardaDependenciaCompletedEventHandler)global::System.Delegate.Remove(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<GuardaDependenciaCompletedEventHandler>(ref GuardaDependenciaCompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
         
         /// <summary>
-        /// Uses the same compare-and-swap pattern, against dz.
+        /// Uses the same compare-and-swap pattern, against GuardaAlmacenCompletedEvent.
         /// </summary>
         public event GuardaAlmacenCompletedEventHandler GuardaAlmacenCompleted {
             add {
-                GuardaAlmacenCompletedEventHandler e = dz;
-                GuardaAlmacenCompletedEventHandler al;
+                GuardaAlmacenCompletedEventHandler actual = GuardaAlmacenCompletedEvent;
+                GuardaAlmacenCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    GuardaAlmacenCompletedEventHandler @as = (GuardaAlmacenCompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<GuardaAlmacenCompletedEventHandler>(ref dz, @as, al);
+                    anterior = actual;
+                    GuardaAlmacenCompletedEventHandler combinado = (GuardaAlmacenCompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<GuardaAlmacenCompletedEventHandler>(ref GuardaAlmacenCompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
-            // Removal from dz retries until no other change slips in between the read and the
+            // Removal from GuardaAlmacenCompletedEvent retries until no other change slips in between the read and the
             // write.
             remove {
-                GuardaAlmacenCompletedEventHandler e = dz;
-                GuardaAlmacenCompletedEventHandler al;
+                GuardaAlmacenCompletedEventHandler actual = GuardaAlmacenCompletedEvent;
+                GuardaAlmacenCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    GuardaAlmacenCompletedEventHandler @as = (GuardaAlmacenCompletedEventHandler)global::System.Delegate.Remove(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<GuardaAlmacenCompletedEventHandler>(ref dz, @as, al);
+                    anterior = actual;
+                    GuardaAlmacenCompletedEventHandler restante = (GuardaAlmacenCompletedEventHandler)global::System.Delegate.Remove(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<GuardaAlmacenCompletedEventHandler>(ref GuardaAlmacenCompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
         
         /// <summary>
-        /// Uses the same lock-free add and remove over ea.
+        /// Uses the same lock-free add and remove over BorraAlmacenCompletedEvent.
         /// </summary>
         public event BorraAlmacenCompletedEventHandler BorraAlmacenCompleted {
             add {
-                BorraAlmacenCompletedEventHandler e = ea;
-                BorraAlmacenCompletedEventHandler al;
+                BorraAlmacenCompletedEventHandler actual = BorraAlmacenCompletedEvent;
+                BorraAlmacenCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    BorraAlmacenCompletedEventHandler @as = (BorraAlmacenCompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<BorraAlmacenCompletedEventHandler>(ref ea, @as, al);
+                    anterior = actual;
+                    BorraAlmacenCompletedEventHandler combinado = (BorraAlmacenCompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<BorraAlmacenCompletedEventHandler>(ref BorraAlmacenCompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
-            // The last removal from ea leaves null.
+            // The last removal from BorraAlmacenCompletedEvent leaves null.
             remove {
-                BorraAlmacenCompletedEventHandler e = ea;
-                BorraAlmacenCompletedEventHandler al;
+                BorraAlmacenCompletedEventHandler actual = BorraAlmacenCompletedEvent;
+                BorraAlmacenCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    BorraAlmacenCompletedEventHandler @as = (BorraAlmacenCompletedEventHandler)global::System.Delegate.Remove(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<BorraAlmacenCompletedEventHandler>(ref ea, @as, al);
+                    anterior = actual;
+                    BorraAlmacenCompletedEventHandler restante = (BorraAlmacenCompletedEventHandler)global::System.Delegate.Remove(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<BorraAlmacenCompletedEventHandler>(ref BorraAlmacenCompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
         
         /// <summary>
-        /// Uses the same retry loop over eb. Adding null changes nothing.
+        /// Uses the same retry loop over DespliegaAlmacenCompletedEvent. Adding null changes nothing.
         /// </summary>
         public event DespliegaAlmacenCompletedEventHandler DespliegaAlmacenCompleted {
             add {
-                DespliegaAlmacenCompletedEventHandler e = eb;
-                DespliegaAlmacenCompletedEventHandler al;
+                DespliegaAlmacenCompletedEventHandler actual = DespliegaAlmacenCompletedEvent;
+                DespliegaAlmacenCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    DespliegaAlmacenCompletedEventHandler @as = (DespliegaAlmacenCompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<DespliegaAlmacenCompletedEventHandler>(ref eb, @as, al);
+                    anterior = actual;
+                    DespliegaAlmacenCompletedEventHandler combinado = (DespliegaAlmacenCompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<DespliegaAlmacenCompletedEventHandler>(ref DespliegaAlmacenCompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
-            // Removes the last matching occurrence from eb.
+            // Removes the last matching occurrence from DespliegaAlmacenCompletedEvent.
             remove {
-                DespliegaAlmacenCompletedEventHandler e = eb;
-                DespliegaAlmacenCompletedEventHandler al;
+                DespliegaAlmacenCompletedEventHandler actual = DespliegaAlmacenCompletedEvent;
+                DespliegaAlmacenCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    DespliegaAlmacenCompletedEventHandler @as = (DespliegaAlmacenCompletedEventHandler)global::System.Delegate.Remove(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<DespliegaAlmacenCompletedEventHandler>(ref eb, @as, al);
+                    anterior = actual;
+                    DespliegaAlmacenCompletedEventHandler restante = (DespliegaAlmacenCompletedEventHandler)global::System.Delegate.Remove(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<DespliegaAlmacenCompletedEventHandler>(ref DespliegaAlmacenCompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
         
         /// <summary>
-        /// Uses the same compare-and-swap subscription, against ec.
+        /// Uses the same compare-and-swap subscription, against DespliegaCentralizacionCompletedEvent.
         /// </summary>
         public event DespliegaCentralizacionCompletedEventHandler DespliegaCentralizacionCompleted {
             add {
-                DespliegaCentralizacionCompletedEventHandler e = ec;
-                DespliegaCentralizacionCompletedEventHandler al;
+                DespliegaCentralizacionCompletedEventHandler actual = DespliegaCentralizacionCompletedEvent;
+                DespliegaCentralizacionCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    DespliegaCentralizacionCompletedEventHandler @as = (DespliegaCentralizacionCompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<DespliegaCentralizacionCompletedEventHandler>(ref ec, @as, al);
+                    anterior = actual;
+                    DespliegaCentralizacionCompletedEventHandler combinado = (DespliegaCentralizacionCompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<DespliegaCentralizacionCompletedEventHandler>(ref DespliegaCentralizacionCompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
-            // Retries removal from ec until the swap succeeds.
+            // Retries removal from DespliegaCentralizacionCompletedEvent until the swap succeeds.
             remove {
-                DespliegaCentralizacionCompletedEventHandler e = ec;
-                DespliegaCentralizacionCompletedEventHandler al;
+                DespliegaCentralizacionCompletedEventHandler actual = DespliegaCentralizacionCompletedEvent;
+                DespliegaCentralizacionCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    DespliegaCentralizacionCompletedEventHandler @as = (DespliegaCentralizacionCompletedEventHandler)global::System.Delegate.Remove(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<DespliegaCentralizacionCompletedEventHandler>(ref ec, @as, al);
+                    anterior = actual;
+                    DespliegaCentralizacionCompletedEventHandler restante = (DespliegaCentralizacionCompletedEventHandler)global::System.Delegate.Remove(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<DespliegaCentralizacionCompletedEventHandler>(ref DespliegaCentralizacionCompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
         
         /// <summary>
-        /// Uses the same lock-free pattern over ed.
+        /// Uses the same lock-free pattern over GuardaCentralizacionCompletedEvent.
         /// </summary>
         public event GuardaCentralizacionCompletedEventHandler GuardaCentralizacionCompleted {
             add {
-                GuardaCentralizacionCompletedEventHandler e = ed;
-                GuardaCentralizacionCompletedEventHandler al;
+                GuardaCentralizacionCompletedEventHandler actual = GuardaCentralizacionCompletedEvent;
+                GuardaCentralizacionCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    GuardaCentralizacionCompletedEventHandler @as = (GuardaCentralizacionCompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<GuardaCentralizacionCompletedEventHandler>(ref ed, @as, al);
+                    anterior = actual;
+                    GuardaCentralizacionCompletedEventHandler combinado = (GuardaCentralizacionCompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<GuardaCentralizacionCompletedEventHandler>(ref GuardaCentralizacionCompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
-            // A concurrent change to ed sends the loop around again with the fresh value.
+            // A concurrent change to GuardaCentralizacionCompletedEvent sends the loop around again with the fresh value.
             remove {
-                GuardaCentralizacionCompletedEventHandler e = ed;
-                GuardaCentralizacionCompletedEventHandler al;
+                GuardaCentralizacionCompletedEventHandler actual = GuardaCentralizacionCompletedEvent;
+                GuardaCentralizacionCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    GuardaCentralizacionCompletedEventHandler @as = (GuardaCentralizacionCompletedEventHandler)global::System.Delegate.Remove(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<GuardaCentralizacionCompletedEventHandler>(ref ed, @as, al);
+                    anterior = actual;
+                    GuardaCentralizacionCompletedEventHandler restante = (GuardaCentralizacionCompletedEventHandler)global::System.Delegate.Remove(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<GuardaCentralizacionCompletedEventHandler>(ref GuardaCentralizacionCompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
         
         /// <summary>
-        /// Uses the same combine-and-swap loop over ee.
+        /// Uses the same combine-and-swap loop over DespliegaAgrupacionesArtCompletedEvent.
         /// </summary>
         public event DespliegaAgrupacionesArtCompletedEventHandler DespliegaAgrupacionesArtCompleted {
             add {
-                DespliegaAgrupacionesArtCompletedEventHandler e = ee;
-                DespliegaAgrupacionesArtCompletedEventHandler al;
+                DespliegaAgrupacionesArtCompletedEventHandler actual = DespliegaAgrupacionesArtCompletedEvent;
+                DespliegaAgrupacionesArtCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    DespliegaAgrupacionesArtCompletedEventHandler @as = (DespliegaAgrupacionesArtCompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<DespliegaAgrupacionesArtCompletedEventHandler>(ref ee, @as, al);
+                    anterior = actual;
+                    DespliegaAgrupacionesArtCompletedEventHandler combinado = (DespliegaAgrupacionesArtCompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<DespliegaAgrupacionesArtCompletedEventHandler>(ref DespliegaAgrupacionesArtCompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
-            // Removing from ee keeps any duplicate entries beyond the one taken out.
+            // Removing from DespliegaAgrupacionesArtCompletedEvent keeps any duplicate entries beyond the one taken out.
             remove {
-                DespliegaAgrupacionesArtCompletedEventHandler e = ee;
-                DespliegaAgrupacionesArtCompletedEventHandler al;
+                DespliegaAgrupacionesArtCompletedEventHandler actual = DespliegaAgrupacionesArtCompletedEvent;
+                DespliegaAgrupacionesArtCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    DespliegaAgrupacionesArtCompletedEventHandler @as = (DespliegaAgrupacionesArtCompletedEventHandler)global::System.Delegate.Remove(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<DespliegaAgrupacionesArtCompletedEventHandler>(ref ee, @as, al);
+                    anterior = actual;
+                    DespliegaAgrupacionesArtCompletedEventHandler restante = (DespliegaAgrupacionesArtCompletedEventHandler)global::System.Delegate.Remove(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<DespliegaAgrupacionesArtCompletedEventHandler>(ref DespliegaAgrupacionesArtCompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
         
         /// <summary>
-        /// Uses the same lock-free subscription, against ef.
+        /// Uses the same lock-free subscription, against DespliegaAgrupacionesDeClientesCompletedEvent.
         /// </summary>
         public event DespliegaAgrupacionesDeClientesCompletedEventHandler DespliegaAgrupacionesDeClientesCompleted {
             add {
-                DespliegaAgrupacionesDeClientesCompletedEventHandler e = ef;
-                DespliegaAgrupacionesDeClientesCompletedEventHandler al;
+                DespliegaAgrupacionesDeClientesCompletedEventHandler actual = DespliegaAgrupacionesDeClientesCompletedEvent;
+                DespliegaAgrupacionesDeClientesCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    DespliegaAgrupacionesDeClientesCompletedEventHandler @as = (DespliegaAgrupacionesDeClientesCompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<DespliegaAgrupacionesDeClientesCompletedEventHandler>(ref ef, @as, al);
+                    anterior = actual;
+                    DespliegaAgrupacionesDeClientesCompletedEventHandler combinado = (DespliegaAgrupacionesDeClientesCompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<DespliegaAgrupacionesDeClientesCompletedEventHandler>(ref DespliegaAgrupacionesDeClientesCompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
-            // Removal from ef is safe to race with additions, because neither update overwrites
+            // Removal from DespliegaAgrupacionesDeClientesCompletedEvent is safe to race with additions, because neither update overwrites
             // the other.
             remove {
-                DespliegaAgrupacionesDeClientesCompletedEventHandler e = ef;
-                DespliegaAgrupacionesDeClientesCompletedEventHandler al;
+                DespliegaAgrupacionesDeClientesCompletedEventHandler actual = DespliegaAgrupacionesDeClientesCompletedEvent;
+                DespliegaAgrupacionesDeClientesCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    DespliegaAgrupacionesDeClientesCompletedEventHandler @as = (DespliegaAgrupacionesDeClientesCompletedEventHandler)global::System.Delegate.Remove(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<DespliegaAgrupacionesDeClientesCompletedEventHandler>(ref ef, @as, al);
+                    anterior = actual;
+                    DespliegaAgrupacionesDeClientesCompletedEventHandler restante = (DespliegaAgrupacionesDeClientesCompletedEventHandler)global::System.Delegate.Remove(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<DespliegaAgrupacionesDeClientesCompletedEventHandler>(ref DespliegaAgrupacionesDeClientesCompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
         
         /// <summary>
-        /// Uses the same retry loop over eg.
+        /// Uses the same retry loop over DespliegaZonasCompletedEvent.
         /// </summary>
         public event DespliegaZonasCompletedEventHandler DespliegaZonasCompleted {
             add {
-                DespliegaZonasCompletedEventHandler e = eg;
-                DespliegaZonasCompletedEventHandler al;
+                DespliegaZonasCompletedEventHandler actual = DespliegaZonasCompletedEvent;
+                DespliegaZonasCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    DespliegaZonasCompletedEventHandler @as = (DespliegaZonasCompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<DespliegaZonasCompletedEventHandler>(ref eg, @as, al);
+                    anterior = actual;
+                    DespliegaZonasCompletedEventHandler combinado = (DespliegaZonasCompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<DespliegaZonasCompletedEventHandler>(ref DespliegaZonasCompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
-            // An unknown handler leaves eg as it was.
+            // An unknown handler leaves DespliegaZonasCompletedEvent as it was.
             remove {
-                DespliegaZonasCompletedEventHandler e = eg;
-                DespliegaZonasCompletedEventHandler al;
+                DespliegaZonasCompletedEventHandler actual = DespliegaZonasCompletedEvent;
+                DespliegaZonasCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    DespliegaZonasCompletedEventHandler @as = (DespliegaZonasCompletedEventHandler)global::System.Delegate.Remove(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<DespliegaZonasCompletedEventHandler>(ref eg, @as, al);
+                    anterior = actual;
+                    DespliegaZonasCompletedEventHandler restante = (DespliegaZonasCompletedEventHandler)global::System.Delegate.Remove(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<DespliegaZonasCompletedEventHandler>(ref DespliegaZonasCompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
         
         /// <summary>
-        /// Uses the same compare-and-swap pattern, against eh.
+        /// Uses the same compare-and-swap pattern, against DespliegaListasCompletedEvent.
         /// </summary>
         public event DespliegaListasCompletedEventHandler DespliegaListasCompleted {
             add {
-                DespliegaListasCompletedEventHandler e = eh;
-                DespliegaListasCompletedEventHandler al;
+                DespliegaListasCompletedEventHandler actual = DespliegaListasCompletedEvent;
+                DespliegaListasCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    DespliegaListasCompletedEventHandler @as = (DespliegaListasCompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<DespliegaListasCompletedEventHandler>(ref eh, @as, al);
+                    anterior = actual;
+                    DespliegaListasCompletedEventHandler combinado = (DespliegaListasCompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<DespliegaListasCompletedEventHandler>(ref DespliegaListasCompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
-            // Retries until the shortened list is stored in eh.
+            // Retries until the shortened list is stored in DespliegaListasCompletedEvent.
             remove {
-                DespliegaListasCompletedEventHandler e = eh;
-                DespliegaListasCompletedEventHandler al;
+                DespliegaListasCompletedEventHandler actual = DespliegaListasCompletedEvent;
+                DespliegaListasCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    DespliegaListasCompletedEventHandler @as = (DespliegaListasCompletedEventHandler)global::System.Delegate.Remove(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<DespliegaListasCompletedEventHandler>(ref eh, @as, al);
+                    anterior = actual;
+                    DespliegaListasCompletedEventHandler restante = (DespliegaListasCompletedEventHandler)global::System.Delegate.Remove(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<DespliegaListasCompletedEventHandler>(ref DespliegaListasCompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
         
         /// <summary>
-        /// Uses the same lock-free add and remove over ei.
+        /// Uses the same lock-free add and remove over DespliegaPaquetesCompletedEvent.
         /// </summary>
         public event DespliegaPaquetesCompletedEventHandler DespliegaPaquetesCompleted {
             add {
-                DespliegaPaquetesCompletedEventHandler e = ei;
-                DespliegaPaquetesCompletedEventHandler al;
+                DespliegaPaquetesCompletedEventHandler actual = DespliegaPaquetesCompletedEvent;
+                DespliegaPaquetesCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    DespliegaPaquetesCompletedEventHandler @as = (DespliegaPaquetesCompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<DespliegaPaquetesCompletedEventHandler>(ref ei, @as, al);
+                    anterior = actual;
+                    DespliegaPaquetesCompletedEventHandler combinado = (DespliegaPaquetesCompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<DespliegaPaquetesCompletedEventHandler>(ref DespliegaPaquetesCompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
-            // The final removal from ei leaves null.
+            // The final removal from DespliegaPaquetesCompletedEvent leaves null.
             remove {
-                DespliegaPaquetesCompletedEventHandler e = ei;
-                DespliegaPaquetesCompletedEventHandler al;
+                DespliegaPaquetesCompletedEventHandler actual = DespliegaPaquetesCompletedEvent;
+                DespliegaPaquetesCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    DespliegaPaquetesCompletedEventHandler @as = (DespliegaPaquetesCompletedEventHandler)global::System.Delegate.Remove(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<DespliegaPaquetesCompletedEventHandler>(ref ei, @as, al);
+                    anterior = actual;
+                    DespliegaPaquetesCompletedEventHandler restante = (DespliegaPaquetesCompletedEventHandler)global::System.Delegate.Remove(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<DespliegaPaquetesCompletedEventHandler>(ref DespliegaPaquetesCompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
         
         /// <summary>
-        /// Uses the same retry loop over ej. Duplicates are kept on add.
+        /// Uses the same retry loop over CambiaEstatusCompletedEvent. Duplicates are kept on add.
         /// </summary>
         public event CambiaEstatusCompletedEventHandler CambiaEstatusCompleted {
             add {
-                CambiaEstatusCompletedEventHandler e = ej;
-                CambiaEstatusCompletedEventHandler al;
+                CambiaEstatusCompletedEventHandler actual = CambiaEstatusCompletedEvent;
+                CambiaEstatusCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    CambiaEstatusCompletedEventHandler @as = (CambiaEstatusCompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<CambiaEstatusCompletedEventHandler>(ref ej, @as, al);
+                    anterior = actual;
+                    CambiaEstatusCompletedEventHandler combinado = (CambiaEstatusCompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<CambiaEstatusCompletedEventHandler>(ref CambiaEstatusCompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
-            // Removes a single occurrence per call from ej.
+            // Removes a single occurrence per call from CambiaEstatusCompletedEvent.
             remove {
-                CambiaEstatusCompletedEventHandler e = ej;
-                CambiaEstatusCompletedEventHandler al;
+                CambiaEstatusCompletedEventHandler actual = CambiaEstatusCompletedEvent;
+                CambiaEstatusCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    CambiaEstatusCompletedEventHandler @as = (CambiaEstatusCompletedEventHandler)global::System.Delegate.Remove(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<CambiaEstatusCompletedEventHandler>(ref ej, @as, al);
+                    anterior = actual;
+                    CambiaEstatusCompletedEventHandler restante = (CambiaEstatusCompletedEventHandler)global::System.Delegate.Remove(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<CambiaEstatusCompletedEventHandler>(ref CambiaEstatusCompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
         
         /// <summary>
-        /// Uses the same compare-and-swap subscription, against ek.
+        /// Uses the same compare-and-swap subscription, against CreaXMLCompletedEvent.
         /// </summary>
         public event CreaXMLCompletedEventHandler CreaXMLCompleted {
             add {
-                CreaXMLCompletedEventHandler e = ek;
-                CreaXMLCompletedEventHandler al;
+                CreaXMLCompletedEventHandler actual = CreaXMLCompletedEvent;
+                CreaXMLCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    CreaXMLCompletedEventHandler @as = (CreaXMLCompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<CreaXMLCompletedEventHandler>(ref ek, @as, al);
+                    anterior = actual;
+                    CreaXMLCompletedEventHandler combinado = (CreaXMLCompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<CreaXMLCompletedEventHandler>(ref CreaXMLCompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
-            // Retries removal from ek whenever another thread changed it first.
+            // Retries removal from CreaXMLCompletedEvent whenever another thread changed it first.
             remove {
-                CreaXMLCompletedEventHandler e = ek;
-                CreaXMLCompletedEventHandler al;
+                CreaXMLCompletedEventHandler actual = CreaXMLCompletedEvent;
+                CreaXMLCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    CreaXMLCompletedEventHandler @as = (CreaXMLCompletedEventHandler)global::System.Delegate.Remove(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<CreaXMLCompletedEventHandler>(ref ek, @as, al);
+                    anterior = actual;
+                    CreaXMLCompletedEventHandler restante = (CreaXMLCompletedEventHandler)global::System.Delegate.Remove(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<CreaXMLCompletedEventHandler>(ref CreaXMLCompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
         
         /// <summary>
-        /// Uses the same lock-free pattern over el. It is separate from the list for
+        /// Uses the same lock-free pattern over CreaXML30CompletedEvent. It is separate from the list for
         /// CreaXMLCompleted, so handlers attached to one do not fire for the other.
         /// </summary>
         public event CreaXML30CompletedEventHandler CreaXML30Completed {
             add {
-                CreaXML30CompletedEventHandler e = el;
-                CreaXML30CompletedEventHandler al;
+                CreaXML30CompletedEventHandler actual = CreaXML30CompletedEvent;
+                CreaXML30CompletedEventHandler anterior;
                 do {
-                    al = e;
-                    CreaXML30CompletedEventHandler @as = (CreaXML30CompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<CreaXML30CompletedEventHandler>(ref el, @as, al);
+                    anterior = actual;
+                    CreaXML30CompletedEventHandler combinado = (CreaXML30CompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<CreaXML30CompletedEventHandler>(ref CreaXML30CompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
-            // Removal affects el only.
+            // Removal affects CreaXML30CompletedEvent only.
             remove {
-                CreaXML30CompletedEventHandler e = el;
-                CreaXML30CompletedEventHandler al;
+                CreaXML30CompletedEventHandler actual = CreaXML30CompletedEvent;
+                CreaXML30CompletedEventHandler anterior;
                 do {
-                    al = e;
-                    CreaXML30CompletedEventHandler @as = (CreaXML30CompletedEventHandler)global::System.Delegate.Remove(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<CreaXML30CompletedEventHandler>(ref el, @as, al);
+                    anterior = actual;
+                    CreaXML30CompletedEventHandler restante = (CreaXML30CompletedEventHandler)global::System.Delegate.Remove(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<CreaXML30CompletedEventHandler>(ref CreaXML30CompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
         
         /// <summary>
-        /// Uses the same retry loop over em.
+        /// Uses the same retry loop over BuscaArticuloCompletedEvent.
         /// </summary>
         public event BuscaArticuloCompletedEventHandler BuscaArticuloCompleted {
             add {
-                BuscaArticuloCompletedEventHandler e = em;
-                BuscaArticuloCompletedEventHandler al;
+                BuscaArticuloCompletedEventHandler actual = BuscaArticuloCompletedEvent;
+                BuscaArticuloCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    BuscaArticuloCompletedEventHandler @as = (BuscaArticuloCompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<BuscaArticuloCompletedEventHandler>(ref em, @as, al);
+                    anterior = actual;
+                    BuscaArticuloCompletedEventHandler combinado = (BuscaArticuloCompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<BuscaArticuloCompletedEventHandler>(ref BuscaArticuloCompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
-            // An absent handler leaves em unchanged.
+            // An absent handler leaves BuscaArticuloCompletedEvent unchanged.
             remove {
-                BuscaArticuloCompletedEventHandler e = em;
-                BuscaArticuloCompletedEventHandler al;
+                BuscaArticuloCompletedEventHandler actual = BuscaArticuloCompletedEvent;
+                BuscaArticuloCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    BuscaArticuloCompletedEventHandler @as = (BuscaArticuloCompletedEventHandler)global::System.Delegate.Remove(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<BuscaArticuloCompletedEventHandler>(ref em, @as, al);
+                    anterior = actual;
+                    BuscaArticuloCompletedEventHandler restante = (BuscaArticuloCompletedEventHandler)global::System.Delegate.Remove(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<BuscaArticuloCompletedEventHandler>(ref BuscaArticuloCompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
         
         /// <summary>
-        /// Uses the same compare-and-swap pattern, against en.
+        /// Uses the same compare-and-swap pattern, against GuardaArticuloCompletedEvent.
         /// </summary>
         public event GuardaArticuloCompletedEventHandler GuardaArticuloCompleted {
             add {
-                GuardaArticuloCompletedEventHandler e = en;
-                GuardaArticuloCompletedEventHandler al;
+                GuardaArticuloCompletedEventHandler actual = GuardaArticuloCompletedEvent;
+                GuardaArticuloCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    GuardaArticuloCompletedEventHandler @as = (GuardaArticuloCompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<GuardaArticuloCompletedEventHandler>(ref en, @as, al);
+                    anterior = actual;
+                    GuardaArticuloCompletedEventHandler combinado = (GuardaArticuloCompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<GuardaArticuloCompletedEventHandler>(ref GuardaArticuloCompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
-            // Removal from en repeats until the snapshot still matches.
+            // Removal from GuardaArticuloCompletedEvent repeats until the snapshot still matches.
             remove {
-                GuardaArticuloCompletedEventHandler e = en;
-                GuardaArticuloCompletedEventHandler al;
+                GuardaArticuloCompletedEventHandler actual = GuardaArticuloCompletedEvent;
+                GuardaArticuloCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    GuardaArticuloCompletedEventHandler @as = (GuardaArticuloCompletedEventHandler)global::System.Delegate.Remove(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<GuardaArticuloCompletedEventHandler>(ref en, @as, al);
+                    anterior = actual;
+                    GuardaArticuloCompletedEventHandler restante = (GuardaArticuloCompletedEventHandler)global::System.Delegate.Remove(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<GuardaArticuloCompletedEventHandler>(ref GuardaArticuloCompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
         
         /// <summary>
-        /// Uses the same lock-free add and remove over eo.
+        /// Uses the same lock-free add and remove over ActualizaArticuloCompletedEvent.
         /// </summary>
         public event ActualizaArticuloCompletedEventHandler ActualizaArticuloCompleted {
             add {
-                ActualizaArticuloCompletedEventHandler e = eo;
-                ActualizaArticuloCompletedEventHandler al;
+                ActualizaArticuloCompletedEventHandler actual = ActualizaArticuloCompletedEvent;
+                ActualizaArticuloCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    ActualizaArticuloCompletedEventHandler @as = (ActualizaArticuloCompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<ActualizaArticuloCompletedEventHandler>(ref eo, @as, al);
+                    anterior = actual;
+                    ActualizaArticuloCompletedEventHandler combinado = (ActualizaArticuloCompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<ActualizaArticuloCompletedEventHandler>(ref ActualizaArticuloCompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
-            // The last removal from eo leaves null.
+            // The last removal from ActualizaArticuloCompletedEvent leaves null.
             remove {
-                ActualizaArticuloCompletedEventHandler e = eo;
-                ActualizaArticuloCompletedEventHandler al;
+                ActualizaArticuloCompletedEventHandler actual = ActualizaArticuloCompletedEvent;
+                ActualizaArticuloCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    ActualizaArticuloCompletedEventHandler @as = (ActualizaArticuloCompletedEventHandler)global::System.Delegate.Remove(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<ActualizaArticuloCompletedEventHandler>(ref eo, @as, al);
+                    anterior = actual;
+                    ActualizaArticuloCompletedEventHandler restante = (ActualizaArticuloCompletedEventHandler)global::System.Delegate.Remove(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<ActualizaArticuloCompletedEventHandler>(ref ActualizaArticuloCompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
         
         /// <summary>
-        /// Uses the same retry loop over ep. The reference comparison stops it only after a real
+        /// Uses the same retry loop over BorraArticuloCompletedEvent. The reference comparison stops it only after a real
         /// swap.
         /// </summary>
         public event BorraArticuloCompletedEventHandler BorraArticuloCompleted {
             add {
-                BorraArticuloCompletedEventHandler e = ep;
-                BorraArticuloCompletedEventHandler al;
+                BorraArticuloCompletedEventHandler actual = BorraArticuloCompletedEvent;
+                BorraArticuloCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    BorraArticuloCompletedEventHandler @as = (BorraArticuloCompletedEventHandler)global::System.Delegate.Combine(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<BorraArticuloCompletedEventHandler>(ref ep, @as, al);
+                    anterior = actual;
+                    BorraArticuloCompletedEventHandler combinado = (BorraArticuloCompletedEventHandler)global::System.Delegate.Combine(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<BorraArticuloCompletedEventHandler>(ref BorraArticuloCompletedEvent, combinado, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
-            // Removes the last matching occurrence from ep and retries if another thread changed
+            // Removes the last matching occurrence from BorraArticuloCompletedEvent and retries if another thread changed
             // it first.
             remove {
-                BorraArticuloCompletedEventHandler e = ep;
-                BorraArticuloCompletedEventHandler al;
+                BorraArticuloCompletedEventHandler actual = BorraArticuloCompletedEvent;
+                BorraArticuloCompletedEventHandler anterior;
                 do {
-                    al = e;
-                    BorraArticuloCompletedEventHandler @as = (BorraArticuloCompletedEventHandler)global::System.Delegate.Remove(al, value);
-                    e = global::System.Threading.Interlocked.CompareExchange<BorraArticuloCompletedEventHandler>(ref ep, @as, al);
+                    anterior = actual;
+                    BorraArticuloCompletedEventHandler restante = (BorraArticuloCompletedEventHandler)global::System.Delegate.Remove(anterior, value);
+                    actual = global::System.Threading.Interlocked.CompareExchange<BorraArticuloCompletedEventHandler>(ref BorraArticuloCompletedEvent, restante, anterior);
                 }
-                while ((object)e != (object)al);
+                while ((object)actual != (object)anterior);
             }
         }
     }

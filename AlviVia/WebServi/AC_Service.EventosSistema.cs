@@ -55,133 +55,133 @@ namespace AlviVia
 			/// </summary>
 			public event pathserverCompletedEventHandler pathserverCompleted
 			{
-				add { AttachHandler(ref cn, value); }
-				remove { DetachHandler(ref cn, value); }
+				add { AttachHandler(ref pathserverCompletedEvent, value); }
+				remove { DetachHandler(ref pathserverCompletedEvent, value); }
 			}
 			public event DarClickCompletedEventHandler DarClickCompleted
 			{
-				add { AttachHandler(ref co, value); }
-				remove { DetachHandler(ref co, value); }
+				add { AttachHandler(ref DarClickCompletedEvent, value); }
+				remove { DetachHandler(ref DarClickCompletedEvent, value); }
 			}
 			public event Robot_RegistroSucursalCompletedEventHandler Robot_RegistroSucursalCompleted
 			{
-				add { AttachHandler(ref cp, value); }
-				remove { DetachHandler(ref cp, value); }
+				add { AttachHandler(ref Robot_RegistroSucursalCompletedEvent, value); }
+				remove { DetachHandler(ref Robot_RegistroSucursalCompletedEvent, value); }
 			}
 			public event Robot_RegistraExistenciaAlmacenCompletedEventHandler Robot_RegistraExistenciaAlmacenCompleted
 			{
-				add { AttachHandler(ref cq, value); }
-				remove { DetachHandler(ref cq, value); }
+				add { AttachHandler(ref Robot_RegistraExistenciaAlmacenCompletedEvent, value); }
+				remove { DetachHandler(ref Robot_RegistraExistenciaAlmacenCompletedEvent, value); }
 			}
 			public event DP_ConsultarPAQParaActualizarDPCompletedEventHandler DP_ConsultarPAQParaActualizarDPCompleted
 			{
-				add { AttachHandler(ref cr, value); }
-				remove { DetachHandler(ref cr, value); }
+				add { AttachHandler(ref DP_ConsultarPAQParaActualizarDPCompletedEvent, value); }
+				remove { DetachHandler(ref DP_ConsultarPAQParaActualizarDPCompletedEvent, value); }
 			}
 			public event DP_ConsultarPAQParaActualizarDP2CompletedEventHandler DP_ConsultarPAQParaActualizarDP2Completed
 			{
-				add { AttachHandler(ref cs, value); }
-				remove { DetachHandler(ref cs, value); }
+				add { AttachHandler(ref DP_ConsultarPAQParaActualizarDP2CompletedEvent, value); }
+				remove { DetachHandler(ref DP_ConsultarPAQParaActualizarDP2CompletedEvent, value); }
 			}
 			public event DP_ConsultarPAQParaActualizarDP3CompletedEventHandler DP_ConsultarPAQParaActualizarDP3Completed
 			{
-				add { AttachHandler(ref ct, value); }
-				remove { DetachHandler(ref ct, value); }
+				add { AttachHandler(ref DP_ConsultarPAQParaActualizarDP3CompletedEvent, value); }
+				remove { DetachHandler(ref DP_ConsultarPAQParaActualizarDP3CompletedEvent, value); }
 			}
 			public event DP_RevisarVersionCompletedEventHandler DP_RevisarVersionCompleted
 			{
-				add { AttachHandler(ref cu, value); }
-				remove { DetachHandler(ref cu, value); }
+				add { AttachHandler(ref DP_RevisarVersionCompletedEvent, value); }
+				remove { DetachHandler(ref DP_RevisarVersionCompletedEvent, value); }
 			}
 			public event DP_RevisarVersion_MSGCompletedEventHandler DP_RevisarVersion_MSGCompleted
 			{
-				add { AttachHandler(ref cv, value); }
-				remove { DetachHandler(ref cv, value); }
+				add { AttachHandler(ref DP_RevisarVersion_MSGCompletedEvent, value); }
+				remove { DetachHandler(ref DP_RevisarVersion_MSGCompletedEvent, value); }
 			}
 			public event DP_CentralizarCompletedEventHandler DP_CentralizarCompleted
 			{
-				add { AttachHandler(ref cw, value); }
-				remove { DetachHandler(ref cw, value); }
+				add { AttachHandler(ref DP_CentralizarCompletedEvent, value); }
+				remove { DetachHandler(ref DP_CentralizarCompletedEvent, value); }
 			}
 			public event DP_RegistraNombrePAQ_ACCompletedEventHandler DP_RegistraNombrePAQ_ACCompleted
 			{
-				add { AttachHandler(ref cx, value); }
-				remove { DetachHandler(ref cx, value); }
+				add { AttachHandler(ref DP_RegistraNombrePAQ_ACCompletedEvent, value); }
+				remove { DetachHandler(ref DP_RegistraNombrePAQ_ACCompletedEvent, value); }
 			}
 			public event DP_RegistraNombrePAQ_AC2CompletedEventHandler DP_RegistraNombrePAQ_AC2Completed
 			{
-				add { AttachHandler(ref cy, value); }
-				remove { DetachHandler(ref cy, value); }
+				add { AttachHandler(ref DP_RegistraNombrePAQ_AC2CompletedEvent, value); }
+				remove { DetachHandler(ref DP_RegistraNombrePAQ_AC2CompletedEvent, value); }
 			}
 			public event ValidaNombrePaqCompletedEventHandler ValidaNombrePaqCompleted
 			{
-				add { AttachHandler(ref cz, value); }
-				remove { DetachHandler(ref cz, value); }
+				add { AttachHandler(ref ValidaNombrePaqCompletedEvent, value); }
+				remove { DetachHandler(ref ValidaNombrePaqCompletedEvent, value); }
 			}
 			public event DP_RegistraNombrePAQ_AC3CompletedEventHandler DP_RegistraNombrePAQ_AC3Completed
 			{
-				add { AttachHandler(ref da, value); }
-				remove { DetachHandler(ref da, value); }
+				add { AttachHandler(ref DP_RegistraNombrePAQ_AC3CompletedEvent, value); }
+				remove { DetachHandler(ref DP_RegistraNombrePAQ_AC3CompletedEvent, value); }
 			}
 			public event Robot_RegistraClientePublico_ACCompletedEventHandler Robot_RegistraClientePublico_ACCompleted
 			{
-				add { AttachHandler(ref db, value); }
-				remove { DetachHandler(ref db, value); }
+				add { AttachHandler(ref Robot_RegistraClientePublico_ACCompletedEvent, value); }
+				remove { DetachHandler(ref Robot_RegistraClientePublico_ACCompletedEvent, value); }
 			}
 			public event DP_RevisaEstatusDeDPCompletedEventHandler DP_RevisaEstatusDeDPCompleted
 			{
-				add { AttachHandler(ref dc, value); }
-				remove { DetachHandler(ref dc, value); }
+				add { AttachHandler(ref DP_RevisaEstatusDeDPCompletedEvent, value); }
+				remove { DetachHandler(ref DP_RevisaEstatusDeDPCompletedEvent, value); }
 			}
 			public event Test_ConexionBDCompletedEventHandler Test_ConexionBDCompleted
 			{
-				add { AttachHandler(ref dd, value); }
-				remove { DetachHandler(ref dd, value); }
+				add { AttachHandler(ref Test_ConexionBDCompletedEvent, value); }
+				remove { DetachHandler(ref Test_ConexionBDCompletedEvent, value); }
 			}
 			public event Test_ConexionBD_MSGCompletedEventHandler Test_ConexionBD_MSGCompleted
 			{
-				add { AttachHandler(ref de, value); }
-				remove { DetachHandler(ref de, value); }
+				add { AttachHandler(ref Test_ConexionBD_MSGCompletedEvent, value); }
+				remove { DetachHandler(ref Test_ConexionBD_MSGCompletedEvent, value); }
 			}
 			public event ValidaUsuariosCompletedEventHandler ValidaUsuariosCompleted
 			{
-				add { AttachHandler(ref df, value); }
-				remove { DetachHandler(ref df, value); }
+				add { AttachHandler(ref ValidaUsuariosCompletedEvent, value); }
+				remove { DetachHandler(ref ValidaUsuariosCompletedEvent, value); }
 			}
 			public event DespliegaListaCompletedEventHandler DespliegaListaCompleted
 			{
-				add { AttachHandler(ref dg, value); }
-				remove { DetachHandler(ref dg, value); }
+				add { AttachHandler(ref DespliegaListaCompletedEvent, value); }
+				remove { DetachHandler(ref DespliegaListaCompletedEvent, value); }
 			}
 			public event DespliegaUsuarioCompletedEventHandler DespliegaUsuarioCompleted
 			{
-				add { AttachHandler(ref dh, value); }
-				remove { DetachHandler(ref dh, value); }
+				add { AttachHandler(ref DespliegaUsuarioCompletedEvent, value); }
+				remove { DetachHandler(ref DespliegaUsuarioCompletedEvent, value); }
 			}
 			public event BorraUsuarioCompletedEventHandler BorraUsuarioCompleted
 			{
-				add { AttachHandler(ref di, value); }
-				remove { DetachHandler(ref di, value); }
+				add { AttachHandler(ref BorraUsuarioCompletedEvent, value); }
+				remove { DetachHandler(ref BorraUsuarioCompletedEvent, value); }
 			}
 			public event GuardaUsuarioCompletedEventHandler GuardaUsuarioCompleted
 			{
-				add { AttachHandler(ref dj, value); }
-				remove { DetachHandler(ref dj, value); }
+				add { AttachHandler(ref GuardaUsuarioCompletedEvent, value); }
+				remove { DetachHandler(ref GuardaUsuarioCompletedEvent, value); }
 			}
 			public event DespliegaZonaCompletedEventHandler DespliegaZonaCompleted
 			{
-				add { AttachHandler(ref dk, value); }
-				remove { DetachHandler(ref dk, value); }
+				add { AttachHandler(ref DespliegaZonaCompletedEvent, value); }
+				remove { DetachHandler(ref DespliegaZonaCompletedEvent, value); }
 			}
 			public event BorraZonaCompletedEventHandler BorraZonaCompleted
 			{
-				add { AttachHandler(ref dl, value); }
-				remove { DetachHandler(ref dl, value); }
+				add { AttachHandler(ref BorraZonaCompletedEvent, value); }
+				remove { DetachHandler(ref BorraZonaCompletedEvent, value); }
 			}
 			public event GuardaZonaCompletedEventHandler GuardaZonaCompleted
 			{
-				add { AttachHandler(ref dm, value); }
-				remove { DetachHandler(ref dm, value); }
+				add { AttachHandler(ref GuardaZonaCompletedEvent, value); }
+				remove { DetachHandler(ref GuardaZonaCompletedEvent, value); }
 			}
 		}
 	}
