@@ -570,14 +570,14 @@ namespace TelreZa
 
             string TAGS_EMV = datos.TAGS_EMV;
             string next_tag;
-            int stagestag;
+            int longitudTag;
             int bytesTAG;
             string tvalue;
 
             while (TAGS_EMV.Length >= 4)
             {
                 next_tag = TAGS_EMV.Substring(0, 4);
-                stagestag = 0;
+                longitudTag = 0;
                 
                 switch (next_tag)
                 {
@@ -612,16 +612,16 @@ namespace TelreZa
                     case "9F39":
                     case "9F41":
                     case "9F53":
-                        stagestag = 4;
+                        longitudTag = 4;
                         break;
                     default:
-                        stagestag = next_tag.StartsWith("9F") || next_tag.StartsWith("5F") ? 4 : 2;
+                        longitudTag = next_tag.StartsWith("9F") || next_tag.StartsWith("5F") ? 4 : 2;
                         break;
                 }
                 
-                next_tag = TAGS_EMV.Substring(0, stagestag);
-                bytesTAG = Convert.ToInt32(TAGS_EMV.Substring(stagestag, 2), 16) ;
-                tvalue = TAGS_EMV.Substring(stagestag + 2, bytesTAG * 2);
+                next_tag = TAGS_EMV.Substring(0, longitudTag);
+                bytesTAG = Convert.ToInt32(TAGS_EMV.Substring(longitudTag, 2), 16) ;
+                tvalue = TAGS_EMV.Substring(longitudTag + 2, bytesTAG * 2);
 
                 switch (next_tag)
                 {
@@ -637,7 +637,7 @@ namespace TelreZa
                         break;
                 }
 
-                TAGS_EMV = TAGS_EMV.Substring((stagestag + 2 + (bytesTAG * 2)));
+                TAGS_EMV = TAGS_EMV.Substring((longitudTag + 2 + (bytesTAG * 2)));
             }
 
             msj = "";
@@ -654,13 +654,10 @@ namespace TelreZa
 
                 for (int i = 0; i < hexString.Length; i += 2)
                 {
-                    String hs = string.Empty;
-
-                    hs = hexString.Substring(i, 2);
-                    UInt64 decval = Convert.ToUInt64(hs,16);
-                    long bndec=Convert.ToInt64(hs, 16);
+                    String hs = hexString.Substring(i, 2);
+                    long codigo=Convert.ToInt64(hs, 16);
                     
-                    char character = Convert.ToChar(bndec);
+                    char character = Convert.ToChar(codigo);
                     ascii += character;
 
                 }

@@ -821,20 +821,20 @@ namespace TelreZa
                                     break;
                                 case "ES":
                                     //Aqui cambiara la informacion espaniol
-                                    string[] nomd = mensaje.Split('|');
-                                    CODIGO_AUT = nomd[7];
+                                    string[] campos = mensaje.Split('|');
+                                    CODIGO_AUT = campos[7];
                                     ARC = "";
                                     AID = "";
-                                    tarjeta = nomd[2];
+                                    tarjeta = campos[2];
                                     AL = "";
                                     APN = "";
                                     TVR = "";
                                     TSI = "";
-                                    REFERENCIA = nomd[1];
+                                    REFERENCIA = campos[1];
                                     // In "ES" a verification overwrites `monto` and `tarjeta` with
                                     // the values from the gateway's reply.
-                                    monto = nomd[3];
-                                    fecha = nomd[8];
+                                    monto = campos[3];
+                                    fecha = campos[8];
                                     MODO_ENTRADA = "";
                                     NUMERO_CONTROL = "";
                                     // A null FECHA_EXP makes Vigencia print empty on the
@@ -844,7 +844,7 @@ namespace TelreZa
                                     // The result letter at position 5 of the reply becomes the
                                     // text printed on the ticket. Any other letter leaves TEXTO as
                                     // it was from an earlier call.
-                                    switch (nomd[5])
+                                    switch (campos[5])
                                     {
                                         case "A":
                                             TEXTO = "Aprobada";
@@ -859,9 +859,9 @@ namespace TelreZa
                                             TEXTO = "Sin Respuesta";
                                             break;
                                     }
-                                    tipo1 = nomd[13];
-                                    tipo2 = nomd[14];
-                                    BANCO = nomd[12];
+                                    tipo1 = campos[13];
+                                    tipo2 = campos[14];
+                                    BANCO = campos[12];
                                     Nommbre = "";
                                     //Capturaron NIP : En CONTACTLESS Y TARJETA = 0
                                     CAPTURA_NIP = "";
